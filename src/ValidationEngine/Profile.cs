@@ -1,5 +1,5 @@
 using VELTATIA.TRS.Validation.Region.Europe.Base.Logic.ValidationEngine;
-using Unity.Attributes;
+using Unity;
 
 namespace VELTATIA.TRS.Validation.Region.Europe.V3_0.Logic.ValidationEngine
 {
